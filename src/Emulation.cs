@@ -1,0 +1,16 @@
+namespace Ixvera.IFace.Ticketsettingsi
+{
+    /// <summary>
+    /// Unknown is 0, so it is the default value of this enum.
+    /// </summary>
+    public enum Emulation
+    {
+        Unknown,
+        Ps,
+        Pdf,
+        Pcl,
+        Xps,
+        Ppml,
+    }
+
+}

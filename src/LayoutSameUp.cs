@@ -1,0 +1,15 @@
+namespace Ixvera.IFace.Ticketsettingsi
+{
+    /// <summary>
+    /// Unknown is 0, so it is the default value of this enum.
+    /// </summary>
+    public enum LayoutSameUp
+    {
+        Unknown,
+        None,
+        SameUp,
+        SameUpFlipLeft,
+        SameUpFlipRight,
+    }
+
+}

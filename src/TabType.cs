@@ -1,0 +1,17 @@
+namespace Ixvera.IFace.Ticketsettingsi
+{
+    /// <summary>
+    /// Unknown is 0, so it is the default value of this enum.
+    /// </summary>
+    public enum TabType
+    {
+        Unknown,
+        NoTab,
+        TabAny,
+        TabExclusive,
+        TabInclusive,
+        TabShifted,
+
+    }
+
+}

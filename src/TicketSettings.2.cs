@@ -1,0 +1,1728 @@
+using System.IO;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+using Ixvera.Proglibs.Ipc2;
+
+namespace Ixvera.IFace.Ticketsettingsi
+{
+    public class TicketSettings
+    {
+        public string Hostname
+        {
+            get;
+            set;
+        }
+
+        public string Username
+        {
+            get;
+            set;
+        }
+
+        public string Filename
+        {
+            get;
+            set;
+        }
+
+        public string JobName
+        {
+            get;
+            set;
+        }
+
+        public int? RunLength
+        {
+            get;
+            set;
+        }
+
+        public string QueueName
+        {
+            get;
+            set;
+        }
+
+        public string SubmitterDocId
+        {
+            get;
+            set;
+        }
+
+        public string DocboxName
+        {
+            get;
+            set;
+        }
+
+        public Destination? Destination
+        {
+            get;
+            set;
+        }
+
+        public TicketOrigin? TicketOrigin
+        {
+            get;
+            set;
+        }
+
+        public string AccountId
+        {
+            get;
+            set;
+        }
+
+        public string AgentName
+        {
+            get;
+            set;
+        }
+
+        public string AgentVersion
+        {
+            get;
+            set;
+        }
+
+        public MediaSettings Media
+        {
+            get;
+            set;
+        }
+
+        public FinishingSettings Finishing
+        {
+            get;
+            set;
+        }
+
+        public UncategorizedSettings Misc
+        {
+            get;
+            set;
+        }
+
+        public System.Collections.Generic.List<PageRangeSettings> PageProgram
+        {
+            get;
+            set;
+        }
+
+        public System.Collections.Generic.List<TrayConfiguration> TrayToMediaMapping
+        {
+            get;
+            set;
+        }
+    }
+
+    public static class TicketSettingsMarshaller
+    {
+        public static int SizeOf(TicketSettings value)
+        {
+            // Each optional field costs one presence byte (BinaryWriter writes a bool as one byte)
+            // plus its body only when present. With every field null the size is 18, one byte per
+            // field. With only RunLength set, assuming IntMarshaller.SizeOf returns 4 like the
+            // enum marshallers here, the size is 18 + 4 = 22. The terms must stay in the same
+            // order and count as Encode, or callers that size buffers from this will disagree with
+            // what is written.
+            return 0
+            + 1 + (value.Hostname == null ? 0 : StringMarshaller.SizeOf(value.Hostname))
+            + 1 + (value.Username == null ? 0 : StringMarshaller.SizeOf(value.Username))
+            + 1 + (value.Filename == null ? 0 : StringMarshaller.SizeOf(value.Filename))
+            + 1 + (value.JobName == null ? 0 : StringMarshaller.SizeOf(value.JobName))
+            + 1 + (!value.RunLength.HasValue ? 0 : IntMarshaller.SizeOf(value.RunLength.Value))
+            + 1 + (value.QueueName == null ? 0 : StringMarshaller.SizeOf(value.QueueName))
+            + 1 + (value.SubmitterDocId == null ? 0 : StringMarshaller.SizeOf(value.SubmitterDocId))
+            + 1 + (value.DocboxName == null ? 0 : StringMarshaller.SizeOf(value.DocboxName))
+            + 1 + (!value.Destination.HasValue ? 0 : DestinationMarshaller.SizeOf(value.Destination.Value))
+            + 1 + (!value.TicketOrigin.HasValue ? 0 : TicketOriginMarshaller.SizeOf(value.TicketOrigin.Value))
+            + 1 + (value.AccountId == null ? 0 : StringMarshaller.SizeOf(value.AccountId))
+            + 1 + (value.AgentName == null ? 0 : StringMarshaller.SizeOf(value.AgentName))
+            + 1 + (value.AgentVersion == null ? 0 : StringMarshaller.SizeOf(value.AgentVersion))
+            + 1 + (value.Media == null ? 0 : MediaSettingsMarshaller.SizeOf(value.Media))
+            + 1 + (value.Finishing == null ? 0 : FinishingSettingsMarshaller.SizeOf(value.Finishing))
+            + 1 + (value.Misc == null ? 0 : UncategorizedSettingsMarshaller.SizeOf(value.Misc))
+            + 1 + (value.PageProgram == null ? 0 : PageRangesListMarshaller.SizeOf(value.PageProgram))
+            + 1 + (value.TrayToMediaMapping == null ? 0 : TraysConfigurationListMarshaller.SizeOf(value.TrayToMediaMapping));
+        }
+
+        /// <summary>
+        /// Writes the fields in a fixed order, each as a presence bool followed by its body only
+        /// when the bool is true. Decode reads the same order with no field tags, so adding,
+        /// removing or reordering a field here must be matched in Decode and SizeOf, and both ends
+        /// of the connection must agree.
+        /// </summary>
+        public static void Encode(BinaryWriter toSend, TicketSettings item, ConnectionHandler ch, IInterfaceBrokers brokers)
+        {
+            string Hostname = (string)item.Hostname;
+            // The presence flag is written even for null, so the reader can tell null apart from a
+            // value and skip the body.
+            toSend.Write(Hostname != null);
+            if (Hostname != null)
+            {
+                StringMarshaller.Encode(toSend, Hostname, ch);
+            }
+
+            string Username = (string)item.Username;
+            toSend.Write(Username != null);
+            if (Username != null)
+            {
+                StringMarshaller.Encode(toSend, Username, ch);
+            }
+
+            string Filename = (string)item.Filename;
+            toSend.Write(Filename != null);
+            if (Filename != null)
+            {
+                StringMarshaller.Encode(toSend, Filename, ch);
+            }
+
+            string JobName = (string)item.JobName;
+            toSend.Write(JobName != null);
+            if (JobName != null)
+            {
+                StringMarshaller.Encode(toSend, JobName, ch);
+            }
+
+            // A null RunLength writes only false; zero is a real value and is sent as true
+            // followed by the number.
+            int? RunLength = (int?)item.RunLength;
+            toSend.Write(RunLength.HasValue);
+            if (RunLength.HasValue)
+            {
+                IntMarshaller.Encode(toSend, RunLength.Value, ch);
+            }
+
+            string QueueName = (string)item.QueueName;
+            toSend.Write(QueueName != null);
+            if (QueueName != null)
+            {
+                StringMarshaller.Encode(toSend, QueueName, ch);
+            }
+
+            string SubmitterDocId = (string)item.SubmitterDocId;
+            toSend.Write(SubmitterDocId != null);
+            if (SubmitterDocId != null)
+            {
+                StringMarshaller.Encode(toSend, SubmitterDocId, ch);
+            }
+
+            string DocboxName = (string)item.DocboxName;
+            toSend.Write(DocboxName != null);
+            if (DocboxName != null)
+            {
+                StringMarshaller.Encode(toSend, DocboxName, ch);
+            }
+
+            Destination? Destination = (Destination?)item.Destination;
+            toSend.Write(Destination.HasValue);
+            if (Destination.HasValue)
+            {
+                DestinationMarshaller.Encode(toSend, Destination.Value, ch);
+            }
+
+            TicketOrigin? TicketOrigin = (TicketOrigin?)item.TicketOrigin;
+            toSend.Write(TicketOrigin.HasValue);
+            if (TicketOrigin.HasValue)
+            {
+                TicketOriginMarshaller.Encode(toSend, TicketOrigin.Value, ch);
+            }
+
+            string AccountId = (string)item.AccountId;
+            toSend.Write(AccountId != null);
+            if (AccountId != null)
+            {
+                StringMarshaller.Encode(toSend, AccountId, ch);
+            }
+
+            string AgentName = (string)item.AgentName;
+            toSend.Write(AgentName != null);
+            if (AgentName != null)
+            {
+                StringMarshaller.Encode(toSend, AgentName, ch);
+            }
+
+            string AgentVersion = (string)item.AgentVersion;
+            toSend.Write(AgentVersion != null);
+            if (AgentVersion != null)
+            {
+                StringMarshaller.Encode(toSend, AgentVersion, ch);
+            }
+
+            // The nested settings and lists take the brokers as well as the connection handler,
+            // because their own marshallers accept them; the plain strings and enums only take ch.
+            MediaSettings Media = (MediaSettings)item.Media;
+            toSend.Write(Media != null);
+            if (Media != null)
+            {
+                MediaSettingsMarshaller.Encode(toSend, Media, ch, brokers);
+            }
+
+            FinishingSettings Finishing = (FinishingSettings)item.Finishing;
+            toSend.Write(Finishing != null);
+            if (Finishing != null)
+            {
+                FinishingSettingsMarshaller.Encode(toSend, Finishing, ch, brokers);
+            }
+
+            UncategorizedSettings Misc = (UncategorizedSettings)item.Misc;
+            toSend.Write(Misc != null);
+            if (Misc != null)
+            {
+                UncategorizedSettingsMarshaller.Encode(toSend, Misc, ch, brokers);
+            }
+
+            // A null list writes false and nothing else. An empty list is non-null, so it writes
+            // true and then whatever PageRangesListMarshaller writes for zero items, and it
+            // decodes as an empty list rather than null.
+            System.Collections.Generic.List<PageRangeSettings> PageProgram = (System.Collections.Generic.List<PageRangeSettings>)item.PageProgram;
+            toSend.Write(PageProgram != null);
+            if (PageProgram != null)
+            {
+                PageRangesListMarshaller.Encode(toSend, PageProgram, ch, brokers);
+            }
+
+            System.Collections.Generic.List<TrayConfiguration> TrayToMediaMapping = (System.Collections.Generic.List<TrayConfiguration>)item.TrayToMediaMapping;
+            toSend.Write(TrayToMediaMapping != null);
+            if (TrayToMediaMapping != null)
+            {
+                TraysConfigurationListMarshaller.Encode(toSend, TrayToMediaMapping, ch, brokers);
+            }
+        }
+
+        /// <summary>
+        /// Reads the fields back in the same order Encode wrote them. Each field is set only when
+        /// its presence flag is true, so absent fields keep their defaults of null. A stream that
+        /// ends early throws EndOfStreamException from BinaryReader partway through, and no partial
+        /// object is returned.
+        /// </summary>
+        public static TicketSettings Decode(BinaryReader data, ConnectionHandler ch, IInterfaceBrokers brokers)
+        {
+            TicketSettings value = new TicketSettings();
+
+            // The flag must be read before the body for every field; skipping one read shifts
+            // every later field in the stream.
+            if(data.ReadBoolean())
+            {
+                string wrappedResult = StringMarshaller.Decode(data, ch);
+                value.Hostname = wrappedResult;
+            }
+
+            if(data.ReadBoolean())
+            {
+                string wrappedResult = StringMarshaller.Decode(data, ch);
+                value.Username = wrappedResult;
+            }
+
+            if(data.ReadBoolean())
+            {
+                string wrappedResult = StringMarshaller.Decode(data, ch);
+                value.Filename = wrappedResult;
+            }
+
+            if(data.ReadBoolean())
+            {
+                string wrappedResult = StringMarshaller.Decode(data, ch);
+                value.JobName = wrappedResult;
+            }
+
+            if(data.ReadBoolean())
+            {
+                int? wrappedResult = IntMarshaller.Decode(data, ch);
+                value.RunLength = wrappedResult;
+            }
+
+            if(data.ReadBoolean())
+            {
+                string wrappedResult = StringMarshaller.Decode(data, ch);
+                value.QueueName = wrappedResult;
+            }
+
+            if(data.ReadBoolean())
+            {
+                string wrappedResult = StringMarshaller.Decode(data, ch);
+                value.SubmitterDocId = wrappedResult;
+            }
+
+            if(data.ReadBoolean())
+            {
+                string wrappedResult = StringMarshaller.Decode(data, ch);
+                value.DocboxName = wrappedResult;
+            }
+
+            // The cast to Destination unwraps the nullable; it can only throw if the marshaller
+            // returns null, which it cannot, because it returns a plain enum.
+            if(data.ReadBoolean())
+            {
+                Destination? wrappedResult = DestinationMarshaller.Decode(data, ch);
+                value.Destination = (Destination)wrappedResult;
+            }
+
+            if(data.ReadBoolean())
+            {
+                TicketOrigin? wrappedResult = TicketOriginMarshaller.Decode(data, ch);
+                value.TicketOrigin = (TicketOrigin)wrappedResult;
+            }
+
+            if(data.ReadBoolean())
+            {
+                string wrappedResult = StringMarshaller.Decode(data, ch);
+                value.AccountId = wrappedResult;
+            }
+
+            if(data.ReadBoolean())
+            {
+                string wrappedResult = StringMarshaller.Decode(data, ch);
+                value.AgentName = wrappedResult;
+            }
+
+            if(data.ReadBoolean())
+            {
+                string wrappedResult = StringMarshaller.Decode(data, ch);
+                value.AgentVersion = wrappedResult;
+            }
+
+            if(data.ReadBoolean())
+            {
+                MediaSettings wrappedResult = MediaSettingsMarshaller.Decode(data, ch, brokers);
+                value.Media = wrappedResult;
+            }
+
+            if(data.ReadBoolean())
+            {
+                FinishingSettings wrappedResult = FinishingSettingsMarshaller.Decode(data, ch, brokers);
+                value.Finishing = wrappedResult;
+            }
+
+            if(data.ReadBoolean())
+            {
+                UncategorizedSettings wrappedResult = UncategorizedSettingsMarshaller.Decode(data, ch, brokers);
+                value.Misc = wrappedResult;
+            }
+
+            if(data.ReadBoolean())
+            {
+                System.Collections.Generic.List<PageRangeSettings> wrappedResult = PageRangesListMarshaller.Decode(data, ch, brokers);
+                value.PageProgram = wrappedResult;
+            }
+
+            if(data.ReadBoolean())
+            {
+                System.Collections.Generic.List<TrayConfiguration> wrappedResult = TraysConfigurationListMarshaller.Decode(data, ch, brokers);
+                value.TrayToMediaMapping = wrappedResult;
+            }
+
+            return value;
+        }
+    }
+
+    /// <summary>
+    /// Sequential layout with Pack=4 and ANSI strings only matters if this type is passed to native
+    /// code. The class has no fields, but UncategorizedSettingsMarshaller still writes its presence
+    /// flag and its body.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack=4, CharSet=CharSet.Ansi)]
+    public class UncategorizedSettings
+    {
+    }
+
+    /// <summary>
+    /// Every enum in this file goes over the wire as its integer value through a 4-byte Int32. The
+    /// numbers are the protocol, so an existing member must keep its value; new members need new
+    /// values.
+    /// </summary>
+    public enum Format
+    {
+        FormatUnknown=0,
+        FormatDoc=1,
+        FormatXps=2,
+        FormatHPPJL=3,
+        FormatPDF=4,
+        FormatPJL=5,
+        FormatPHJob=6,
+        FormatPS=7,
+        FormatTIFF=8,
+        FormatTXT=9,
+    }
+
+    public static class FormatMarshaller
+    {
+        /// <summary>
+        /// The size is fixed at 4 because Encode always writes an Int32, whatever the value.
+        /// </summary>
+        public static int SizeOf(Format value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, Format value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static Format Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            // The cast does not check the number. An integer with no matching member decodes to an
+            // unnamed Format value instead of throwing, and callers that switch on it must handle
+            // that case. The same holds for every enum Decode in this file.
+            return (Format)data.ReadInt32();
+        }
+    }
+
+    public enum FeedEdge
+    {
+        FeedEdgeLongEdge=0,
+        FeedEdgeShortEdge=1,
+    }
+
+    public static class FeedEdgeMarshaller
+    {
+        public static int SizeOf(FeedEdge value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, FeedEdge value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static FeedEdge Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (FeedEdge)data.ReadInt32();
+        }
+    }
+
+    public enum ActionPoint
+    {
+        ActionPointCenter=0,
+        ActionPointUpperLeft=1,
+        ActionPointLowerRight=2,
+    }
+
+    public static class ActionPointMarshaller
+    {
+        public static int SizeOf(ActionPoint value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, ActionPoint value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static ActionPoint Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (ActionPoint)data.ReadInt32();
+        }
+    }
+
+    public enum GlueBinding
+    {
+        GlueBindingNo=0,
+        GlueBindingYes=1,
+    }
+
+    public static class GlueBindingMarshaller
+    {
+        public static int SizeOf(GlueBinding value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, GlueBinding value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static GlueBinding Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (GlueBinding)data.ReadInt32();
+        }
+    }
+
+    public enum StapleDetails
+    {
+        StapleDetails2Portrait=0,
+        StapleDetails1Portrait=1,
+        StapleDetails3Portrait=2,
+        StapleDetails4Portrait=3,
+        StapleDetails2Landscape=4,
+        StapleDetails1Landscape=5,
+        StapleDetails3Landscape=6,
+        StapleDetails4Landscape=7,
+        StapleDetails2PortraitAngled=8,
+        StapleDetails2LandscapeAngled=9,
+    }
+
+    public static class StapleDetailsMarshaller
+    {
+        public static int SizeOf(StapleDetails value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, StapleDetails value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static StapleDetails Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (StapleDetails)data.ReadInt32();
+        }
+    }
+
+    public enum MediaType
+    {
+        MediaTypeCoated=0,
+        MediaTypeGlossy=1,
+        MediaTypePlain=2,
+        MediaTypePreprinted=3,
+        MediaTypePrinted=4,
+        MediaTypeRecycled=5,
+        MediaTypeTransparency=6,
+    }
+
+    public static class MediaTypeMarshaller
+    {
+        public static int SizeOf(MediaType value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, MediaType value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static MediaType Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (MediaType)data.ReadInt32();
+        }
+    }
+
+    public enum Orientation
+    {
+        OrientationPortrait=0,
+        OrientationLandscape=1,
+    }
+
+    public static class OrientationMarshaller
+    {
+        public static int SizeOf(Orientation value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, Orientation value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static Orientation Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (Orientation)data.ReadInt32();
+        }
+    }
+
+    public enum Emulation
+    {
+        EmulationOff=0,
+        EmulationRasterized=1,
+    }
+
+    public static class EmulationMarshaller
+    {
+        public static int SizeOf(Emulation value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, Emulation value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static Emulation Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (Emulation)data.ReadInt32();
+        }
+    }
+
+    /// <summary>
+    /// The numbers are sent as they are through TicketOriginMarshaller and stored in
+    /// TicketSettings.TicketOrigin. Reordering or inserting members changes how existing senders
+    /// are read.
+    /// </summary>
+    public enum TicketOrigin
+    {
+        TicketOriginPrintQueue=0,
+        TicketOriginLocalPrintFolder=1,
+        TicketOriginEmail=2,
+        TicketOriginLPR=3,
+        TicketOriginIPP=4,
+        TicketOriginFTP=5,
+        TicketOriginUploadedFile=6,
+        TicketOriginDocboxFile=7,
+        TicketOriginCompanyDocbox=8,
+        TicketOriginUserDocbox=9,
+        TicketOriginSecureRelease=10,
+        TicketOriginSelectPrint=11,
+    }
+
+    public static class TicketOriginMarshaller
+    {
+        public static int SizeOf(TicketOrigin value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, TicketOrigin value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static TicketOrigin Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (TicketOrigin)data.ReadInt32();
+        }
+    }
+
+    public enum Priority
+    {
+        Priority0=0,
+        Priority1=1,
+        Priority2=2,
+        Priority3=3,
+        Priority4=4,
+        Priority5=5,
+        Priority6=6,
+        Priority7=7,
+        Priority8=8,
+        Priority9=9,
+    }
+
+    public static class PriorityMarshaller
+    {
+        public static int SizeOf(Priority value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, Priority value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static Priority Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (Priority)data.ReadInt32();
+        }
+    }
+
+    public enum PrintLayout
+    {
+        PrintLayoutOff=0,
+        PrintLayoutNUpAndSameUp=1,
+    }
+
+    public static class PrintLayoutMarshaller
+    {
+        public static int SizeOf(PrintLayout value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, PrintLayout value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static PrintLayout Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (PrintLayout)data.ReadInt32();
+        }
+    }
+
+    public enum LayoutDirection
+    {
+        LayoutDirectionRightThenDown=0,
+        LayoutDirectionDownThenRight=1,
+    }
+
+    public static class LayoutDirectionMarshaller
+    {
+        public static int SizeOf(LayoutDirection value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, LayoutDirection value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static LayoutDirection Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (LayoutDirection)data.ReadInt32();
+        }
+    }
+
+    /// <summary>
+    /// The values run in pairs with a 90 variant for each page count. The enum value is an index,
+    /// not the page count: LayoutNUp4Pages is 3, not 4. Code that needs the count must map it
+    /// explicitly, not cast.
+    /// </summary>
+    public enum LayoutNUp
+    {
+        LayoutNUp1Pages1x1=0,
+        LayoutNUp2Pages=1,
+        LayoutNUp2Pages90=2,
+        LayoutNUp4Pages=3,
+        LayoutNUp4Pages90=4,
+        LayoutNUp6Pages=5,
+        LayoutNUp6Pages90=6,
+        LayoutNUp8Pages=7,
+        LayoutNUp8Pages90=8,
+        LayoutNUp10Pages=9,
+        LayoutNUp10Pages90=10,
+        LayoutNUp12Pages=11,
+        LayoutNUp12Pages90=12,
+        LayoutNUp14Pages=13,
+        LayoutNUp14Pages90=14,
+        LayoutNUp16Pages=15,
+        LayoutNUp16Pages90=16,
+        LayoutNUp20Pages=17,
+        LayoutNUp20Pages90=18,
+        LayoutNUp24Pages=19,
+        LayoutNUp24Pages90=20,
+        LayoutNUp25Pages=21,
+        LayoutNUp25Pages90=22,
+        LayoutNUp32Pages=23,
+        LayoutNUp32Pages90=24,
+        LayoutNUp36Pages=25,
+        LayoutNUp36Pages90=26,
+        LayoutNUp49Pages=27,
+        LayoutNUp49Pages90=28,
+        LayoutNUp50Pages=29,
+        LayoutNUp50Pages90=30,
+        LayoutNUp64Pages=31,
+        LayoutNUp64Pages90=32,
+        LayoutNUp72Pages=33,
+        LayoutNUp72Pages90=34,
+        LayoutNUp81Pages=35,
+        LayoutNUp81Pages90=36,
+        LayoutNUp100Pages=37,
+        LayoutNUp100Pages90=38,
+        LayoutNUp121Pages=39,
+        LayoutNUp121Pages90=40,
+        LayoutNUp144Pages=41,
+        LayoutNUp144Pages90=42,
+    }
+
+    public static class LayoutNUpMarshaller
+    {
+        public static int SizeOf(LayoutNUp value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, LayoutNUp value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static LayoutNUp Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (LayoutNUp)data.ReadInt32();
+        }
+    }
+
+    /// <summary>
+    /// As with LayoutNUp, the value is an index: LayoutSameUp8Pages is 2.
+    /// </summary>
+    public enum LayoutSameUp
+    {
+        LayoutSameUp2Pages=0,
+        LayoutSameUp4Pages=1,
+        LayoutSameUp8Pages=2,
+        LayoutSameUp10Pages=3,
+        LayoutSameUp16Pages=4,
+    }
+
+    public static class LayoutSameUpMarshaller
+    {
+        public static int SizeOf(LayoutSameUp value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, LayoutSameUp value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static LayoutSameUp Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (LayoutSameUp)data.ReadInt32();
+        }
+    }
+
+    /// <summary>
+    /// Unlike the other enums, the members here have no type prefix, so code refers to them as
+    /// Booklet.Off and Booklet.On.
+    /// </summary>
+    public enum Booklet
+    {
+        Off=0,
+        On=1,
+    }
+
+    public static class BookletMarshaller
+    {
+        public static int SizeOf(Booklet value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, Booklet value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static Booklet Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (Booklet)data.ReadInt32();
+        }
+    }
+
+    public enum LeafingEdge
+    {
+        LeafingEdgeLongEdge=0,
+        LeafingEdgeShortEdge=1,
+    }
+
+    public static class LeafingEdgeMarshaller
+    {
+        public static int SizeOf(LeafingEdge value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, LeafingEdge value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static LeafingEdge Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (LeafingEdge)data.ReadInt32();
+        }
+    }
+
+    /// <summary>
+    /// The members are an on/off pair where CreepCompensation100 has the value 1, not 100.
+    /// </summary>
+    public enum CreepCompensation
+    {
+        CreepCompensation0=0,
+        CreepCompensation100=1,
+    }
+
+    public static class CreepCompensationMarshaller
+    {
+        public static int SizeOf(CreepCompensation value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, CreepCompensation value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static CreepCompensation Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (CreepCompensation)data.ReadInt32();
+        }
+    }
+
+    public enum Cover
+    {
+        CoverOff=0,
+        CoverFront=1,
+        CoverBack=2,
+        CoverFrontAndBack=3,
+    }
+
+    public static class CoverMarshaller
+    {
+        public static int SizeOf(Cover value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, Cover value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static Cover Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (Cover)data.ReadInt32();
+        }
+    }
+
+    public enum BindingEdge
+    {
+        BindingEdgeOff=0,
+        BindingEdgeLongEdge=1,
+        BindingEdgeShortEdge=2,
+    }
+
+    public static class BindingEdgeMarshaller
+    {
+        public static int SizeOf(BindingEdge value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, BindingEdge value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static BindingEdge Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (BindingEdge)data.ReadInt32();
+        }
+    }
+
+    public enum Side
+    {
+        SideFront=0,
+        SideBack=1,
+        SideBoth=2,
+    }
+
+    public static class SideMarshaller
+    {
+        public static int SizeOf(Side value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, Side value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static Side Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (Side)data.ReadInt32();
+        }
+    }
+
+    public enum TabType
+    {
+        TabTypeOff=0,
+        TabTypeInner=1,
+    }
+
+    public static class TabTypeMarshaller
+    {
+        public static int SizeOf(TabType value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, TabType value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static TabType Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (TabType)data.ReadInt32();
+        }
+    }
+
+    /// <summary>
+    /// The value is a quarter-turn index, not degrees: Rotation270 is 3. To get degrees, multiply
+    /// by 90.
+    /// </summary>
+    public enum Rotation
+    {
+        Rotation0=0,
+        Rotation90=1,
+        Rotation180=2,
+        Rotation270=3,
+    }
+
+    public static class RotationMarshaller
+    {
+        public static int SizeOf(Rotation value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, Rotation value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static Rotation Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (Rotation)data.ReadInt32();
+        }
+    }
+
+    public enum SubsetFlag
+    {
+        SubsetFlagOff=0,
+        SubsetFlagSide=1,
+    }
+
+    public static class SubsetFlagMarshaller
+    {
+        public static int SizeOf(SubsetFlag value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, SubsetFlag value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static SubsetFlag Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (SubsetFlag)data.ReadInt32();
+        }
+    }
+
+    /// <summary>
+    /// FatteningEnableOff is 0 and each level N has the value N, so the integer sent equals the
+    /// level, from 0 to 8.
+    /// </summary>
+    public enum FatteningEnable
+    {
+        FatteningEnableOff=0,
+        FatteningEnable1=1,
+        FatteningEnable2=2,
+        FatteningEnable3=3,
+        FatteningEnable4=4,
+        FatteningEnable5=5,
+        FatteningEnable6=6,
+        FatteningEnable7=7,
+        FatteningEnable8=8,
+    }
+
+    public static class FatteningEnableMarshaller
+    {
+        public static int SizeOf(FatteningEnable value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, FatteningEnable value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static FatteningEnable Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (FatteningEnable)data.ReadInt32();
+        }
+    }
+
+    /// <summary>
+    /// Each member's value equals the number in its name, from 0 to 8.
+    /// </summary>
+    public enum MinLineWidth
+    {
+        MinLineWidth0=0,
+        MinLineWidth1=1,
+        MinLineWidth2=2,
+        MinLineWidth3=3,
+        MinLineWidth4=4,
+        MinLineWidth5=5,
+        MinLineWidth6=6,
+        MinLineWidth7=7,
+        MinLineWidth8=8,
+    }
+
+    public static class MinLineWidthMarshaller
+    {
+        public static int SizeOf(MinLineWidth value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, MinLineWidth value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static MinLineWidth Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (MinLineWidth)data.ReadInt32();
+        }
+    }
+
+    public enum ColorManagementType
+    {
+        ColorManagementTypeOff=0,
+        ColorManagementTypePrintQueueProfile=1,
+        ColorManagementTypeJobProfile=2,
+        ColorManagementTypeDocumentObject=3,
+    }
+
+    public static class ColorManagementTypeMarshaller
+    {
+        public static int SizeOf(ColorManagementType value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, ColorManagementType value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static ColorManagementType Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (ColorManagementType)data.ReadInt32();
+        }
+    }
+
+    public enum ColorMode
+    {
+        ColorModeColor=0,
+        ColorModeGrayscale=1,
+        ColorModeMono=2,
+    }
+
+    public static class ColorModeMarshaller
+    {
+        public static int SizeOf(ColorMode value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, ColorMode value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static ColorMode Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (ColorMode)data.ReadInt32();
+        }
+    }
+
+    public enum FoldMethod
+    {
+        FoldMethodOff=0,
+        FoldMethodZFold=1,
+        FoldMethodZFoldHalf=2,
+        FoldMethodCFoldOut=3,
+        FoldMethodCFoldOutHalf=4,
+        FoldMethodCFoldInn=5,
+        FoldMethodCFoldInnHalf=6,
+        FoldMethodLFoldOut=7,
+        FoldMethodLFoldOutHalf=8,
+        FoldMethodLFoldInn=9,
+        FoldMethodLFoldInnHalf=10,
+        FoldMethodDoubleParallel=11,
+    }
+
+    public static class FoldMethodMarshaller
+    {
+        public static int SizeOf(FoldMethod value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, FoldMethod value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static FoldMethod Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (FoldMethod)data.ReadInt32();
+        }
+    }
+
+    public enum FoldPrintSide
+    {
+        FoldPrintSideAll=0,
+        FoldPrintSideInner=1,
+        FoldPrintSideOuter=2,
+    }
+
+    public static class FoldPrintSideMarshaller
+    {
+        public static int SizeOf(FoldPrintSide value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, FoldPrintSide value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static FoldPrintSide Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (FoldPrintSide)data.ReadInt32();
+        }
+    }
+
+    public enum FoldScope
+    {
+        FoldScopeFront=0,
+        FoldScopeBack=1,
+        FoldScopeFrontAndBack=2,
+    }
+
+    public static class FoldScopeMarshaller
+    {
+        public static int SizeOf(FoldScope value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, FoldScope value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static FoldScope Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (FoldScope)data.ReadInt32();
+        }
+    }
+
+    public enum Creasing
+    {
+        CreasingOff=0,
+        CreasingCrease=1,
+        CreasingScore=2,
+    }
+
+    public static class CreasingMarshaller
+    {
+        public static int SizeOf(Creasing value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, Creasing value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static Creasing Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (Creasing)data.ReadInt32();
+        }
+    }
+
+    public enum Punch
+    {
+        PunchOff=0,
+        PunchTwoHoles=1,
+        PunchFourHoles=2,
+    }
+
+    public static class PunchMarshaller
+    {
+        public static int SizeOf(Punch value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, Punch value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static Punch Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (Punch)data.ReadInt32();
+        }
+    }
+
+    public enum PunchPosition
+    {
+        PunchPositionAuto=0,
+        PunchPositionLeftEdge=1,
+        PunchPositionRightEdge=2,
+        PunchPositionTopEdge=3,
+        PunchPositionBottomEdge=4,
+    }
+
+    public static class PunchPositionMarshaller
+    {
+        public static int SizeOf(PunchPosition value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, PunchPosition value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static PunchPosition Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (PunchPosition)data.ReadInt32();
+        }
+    }
+
+    public enum Deposit
+    {
+        DepositOff=0,
+        DepositForward=1,
+        DepositBackward=2,
+    }
+
+    public static class DepositMarshaller
+    {
+        public static int SizeOf(Deposit value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, Deposit value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static Deposit Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (Deposit)data.ReadInt32();
+        }
+    }
+
+    public enum DepositOrder
+    {
+        DepositOrderNatural=0,
+        DepositOrderInverted=1,
+        DepositOrderLast=2,
+        DepositOrderMultiple=3,
+    }
+
+    public static class DepositOrderMarshaller
+    {
+        public static int SizeOf(DepositOrder value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, DepositOrder value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static DepositOrder Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (DepositOrder)data.ReadInt32();
+        }
+    }
+
+    public enum HeaderOrientation
+    {
+        HeaderOrientationPortrait=0,
+        HeaderOrientationLandscape=1,
+        HeaderOrientationAllSides=2,
+    }
+
+    public static class HeaderOrientationMarshaller
+    {
+        public static int SizeOf(HeaderOrientation value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, HeaderOrientation value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static HeaderOrientation Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (HeaderOrientation)data.ReadInt32();
+        }
+    }
+
+    public enum Rotate180
+    {
+        Rotate180Off=0,
+        Rotate180On=1,
+    }
+
+    public static class Rotate180Marshaller
+    {
+        public static int SizeOf(Rotate180 value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, Rotate180 value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static Rotate180 Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (Rotate180)data.ReadInt32();
+        }
+    }
+
+    /// <summary>
+    /// Destination is sent through DestinationMarshaller as part of TicketSettings, so these values
+    /// are shared with every receiver of the ticket.
+    /// </summary>
+    public enum Destination
+    {
+        DestinationDocBox=0,
+        DestinationMailBox=1,
+        DestinationRelease=2,
+        DestinationSelect=3,
+    }
+
+    public static class DestinationMarshaller
+    {
+        public static int SizeOf(Destination value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, Destination value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static Destination Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (Destination)data.ReadInt32();
+        }
+    }
+
+    public enum Xalignment
+    {
+        XalignmentLeft=0,
+        XalignmentCenter=1,
+        XalignmentRight=2,
+    }
+
+    public static class XalignmentMarshaller
+    {
+        public static int SizeOf(Xalignment value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, Xalignment value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static Xalignment Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (Xalignment)data.ReadInt32();
+        }
+    }
+
+    public enum Yalignment
+    {
+        YalignmentTop=0,
+        YalignmentCenter=1,
+        YalignmentBottom=2,
+    }
+
+    public static class YalignmentMarshaller
+    {
+        public static int SizeOf(Yalignment value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, Yalignment value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static Yalignment Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (Yalignment)data.ReadInt32();
+        }
+    }
+
+    /// <summary>
+    /// The value is an index, not the ratio: Plexity16to1 is 5. Map it explicitly rather than
+    /// reading a ratio from the number.
+    /// </summary>
+    public enum Plexity
+    {
+        Plexity1to1=0,
+        Plexity2to1=1,
+        Plexity4to1=2,
+        Plexity8to1=3,
+        Plexity9to1=4,
+        Plexity16to1=5,
+    }
+
+    public static class PlexityMarshaller
+    {
+        public static int SizeOf(Plexity value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, Plexity value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static Plexity Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (Plexity)data.ReadInt32();
+        }
+    }
+
+    public enum FitToPage
+    {
+        FitToPageOff=0,
+        FitToPageOn=1,
+    }
+
+    public static class FitToPageMarshaller
+    {
+        public static int SizeOf(FitToPage value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, FitToPage value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static FitToPage Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (FitToPage)data.ReadInt32();
+        }
+    }
+
+    public enum IncludeInBundle
+    {
+        IncludeInBundleNo=0,
+        IncludeInBundleYes=1,
+    }
+
+    public static class IncludeInBundleMarshaller
+    {
+        public static int SizeOf(IncludeInBundle value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, IncludeInBundle value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static IncludeInBundle Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (IncludeInBundle)data.ReadInt32();
+        }
+    }
+
+    public enum InsertType
+    {
+        InsertTypeOff=0,
+        InsertTypeManual=1,
+        InsertTypeAutomatic=2,
+    }
+
+    public static class InsertTypeMarshaller
+    {
+        public static int SizeOf(InsertType value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, InsertType value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static InsertType Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (InsertType)data.ReadInt32();
+        }
+    }
+
+    /// <summary>
+    /// TrimTypeOff (0) and TrimTypeAlwaysOff (2) are separate values on the wire; a receiver sees
+    /// them as distinct numbers.
+    /// </summary>
+    public enum TrimType
+    {
+        TrimTypeOff=0,
+        TrimTypeAlwaysOn=1,
+        TrimTypeAlwaysOff=2,
+        TrimTypeDynamicWithJam=3,
+        TrimTypeDynamicWithInk=4,
+    }
+
+    public static class TrimTypeMarshaller
+    {
+        public static int SizeOf(TrimType value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, TrimType value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static TrimType Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (TrimType)data.ReadInt32();
+        }
+    }
+
+    public enum TrimWorkflow
+    {
+        TrimWorkflowImpose=0,
+        TrimWorkflowImposeAndFold=1,
+    }
+
+    public static class TrimWorkflowMarshaller
+    {
+        public static int SizeOf(TrimWorkflow value)
+        {
+            return 4;
+        }
+
+        public static void Encode(BinaryWriter toSend, TrimWorkflow value, ConnectionHandler ch)
+        {
+            toSend.Write((int)value);
+        }
+
+        public static TrimWorkflow Decode(BinaryReader data, ConnectionHandler ch)
+        {
+            return (TrimWorkflow)data.ReadInt32();
+        }
+    }
+}
