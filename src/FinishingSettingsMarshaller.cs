@@ -1,7 +1,5 @@
-using Ixvera.PrintQualitySettings.NativeCSharp;
 using System.IO;
 using Ixvera.Proglibs.Ipc2;
-using Ixvera.RenderObjects.NativeCSharp;
 namespace Ixvera.IFace.Ticketsettingsi
 {
    public static class FinishingSettingsMarshaller 

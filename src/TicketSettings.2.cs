@@ -6,117 +6,6 @@ using Ixvera.Proglibs.Ipc2;
 
 namespace Ixvera.IFace.Ticketsettingsi
 {
-    public class TicketSettings
-    {
-        public string Hostname
-        {
-            get;
-            set;
-        }
-
-        public string Username
-        {
-            get;
-            set;
-        }
-
-        public string Filename
-        {
-            get;
-            set;
-        }
-
-        public string JobName
-        {
-            get;
-            set;
-        }
-
-        public int? RunLength
-        {
-            get;
-            set;
-        }
-
-        public string QueueName
-        {
-            get;
-            set;
-        }
-
-        public string SubmitterDocId
-        {
-            get;
-            set;
-        }
-
-        public string DocboxName
-        {
-            get;
-            set;
-        }
-
-        public Destination? Destination
-        {
-            get;
-            set;
-        }
-
-        public TicketOrigin? TicketOrigin
-        {
-            get;
-            set;
-        }
-
-        public string AccountId
-        {
-            get;
-            set;
-        }
-
-        public string AgentName
-        {
-            get;
-            set;
-        }
-
-        public string AgentVersion
-        {
-            get;
-            set;
-        }
-
-        public MediaSettings Media
-        {
-            get;
-            set;
-        }
-
-        public FinishingSettings Finishing
-        {
-            get;
-            set;
-        }
-
-        public UncategorizedSettings Misc
-        {
-            get;
-            set;
-        }
-
-        public System.Collections.Generic.List<PageRangeSettings> PageProgram
-        {
-            get;
-            set;
-        }
-
-        public System.Collections.Generic.List<TrayConfiguration> TrayToMediaMapping
-        {
-            get;
-            set;
-        }
-    }
-
     public static class TicketSettingsMarshaller
     {
         public static int SizeOf(TicketSettings value)
@@ -420,33 +309,18 @@ namespace Ixvera.IFace.Ticketsettingsi
 
     /// <summary>
     /// Sequential layout with Pack=4 and ANSI strings only matters if this type is passed to native
-    /// code. The class has no fields, but UncategorizedSettingsMarshaller still writes its presence
-    /// flag and its body.
+    /// code. This part adds only the attribute; the fields are in UncategorizedSettings.cs.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Pack=4, CharSet=CharSet.Ansi)]
-    public class UncategorizedSettings
+    public partial class UncategorizedSettings
     {
     }
 
     /// <summary>
-    /// Every enum in this file goes over the wire as its integer value through a 4-byte Int32. The
-    /// numbers are the protocol, so an existing member must keep its value; new members need new
-    /// values.
+    /// Every enum marshalled in this file goes over the wire as its integer value through a 4-byte
+    /// Int32. The numbers are the protocol, so an existing member must keep its value; new members
+    /// need new values.
     /// </summary>
-    public enum Format
-    {
-        FormatUnknown=0,
-        FormatDoc=1,
-        FormatXps=2,
-        FormatHPPJL=3,
-        FormatPDF=4,
-        FormatPJL=5,
-        FormatPHJob=6,
-        FormatPS=7,
-        FormatTIFF=8,
-        FormatTXT=9,
-    }
-
     public static class FormatMarshaller
     {
         /// <summary>
@@ -471,12 +345,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    public enum FeedEdge
-    {
-        FeedEdgeLongEdge=0,
-        FeedEdgeShortEdge=1,
-    }
-
     public static class FeedEdgeMarshaller
     {
         public static int SizeOf(FeedEdge value)
@@ -493,13 +361,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (FeedEdge)data.ReadInt32();
         }
-    }
-
-    public enum ActionPoint
-    {
-        ActionPointCenter=0,
-        ActionPointUpperLeft=1,
-        ActionPointLowerRight=2,
     }
 
     public static class ActionPointMarshaller
@@ -520,12 +381,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    public enum GlueBinding
-    {
-        GlueBindingNo=0,
-        GlueBindingYes=1,
-    }
-
     public static class GlueBindingMarshaller
     {
         public static int SizeOf(GlueBinding value)
@@ -542,20 +397,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (GlueBinding)data.ReadInt32();
         }
-    }
-
-    public enum StapleDetails
-    {
-        StapleDetails2Portrait=0,
-        StapleDetails1Portrait=1,
-        StapleDetails3Portrait=2,
-        StapleDetails4Portrait=3,
-        StapleDetails2Landscape=4,
-        StapleDetails1Landscape=5,
-        StapleDetails3Landscape=6,
-        StapleDetails4Landscape=7,
-        StapleDetails2PortraitAngled=8,
-        StapleDetails2LandscapeAngled=9,
     }
 
     public static class StapleDetailsMarshaller
@@ -576,17 +417,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    public enum MediaType
-    {
-        MediaTypeCoated=0,
-        MediaTypeGlossy=1,
-        MediaTypePlain=2,
-        MediaTypePreprinted=3,
-        MediaTypePrinted=4,
-        MediaTypeRecycled=5,
-        MediaTypeTransparency=6,
-    }
-
     public static class MediaTypeMarshaller
     {
         public static int SizeOf(MediaType value)
@@ -605,12 +435,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    public enum Orientation
-    {
-        OrientationPortrait=0,
-        OrientationLandscape=1,
-    }
-
     public static class OrientationMarshaller
     {
         public static int SizeOf(Orientation value)
@@ -627,12 +451,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (Orientation)data.ReadInt32();
         }
-    }
-
-    public enum Emulation
-    {
-        EmulationOff=0,
-        EmulationRasterized=1,
     }
 
     public static class EmulationMarshaller
@@ -658,22 +476,6 @@ namespace Ixvera.IFace.Ticketsettingsi
     /// TicketSettings.TicketOrigin. Reordering or inserting members changes how existing senders
     /// are read.
     /// </summary>
-    public enum TicketOrigin
-    {
-        TicketOriginPrintQueue=0,
-        TicketOriginLocalPrintFolder=1,
-        TicketOriginEmail=2,
-        TicketOriginLPR=3,
-        TicketOriginIPP=4,
-        TicketOriginFTP=5,
-        TicketOriginUploadedFile=6,
-        TicketOriginDocboxFile=7,
-        TicketOriginCompanyDocbox=8,
-        TicketOriginUserDocbox=9,
-        TicketOriginSecureRelease=10,
-        TicketOriginSelectPrint=11,
-    }
-
     public static class TicketOriginMarshaller
     {
         public static int SizeOf(TicketOrigin value)
@@ -690,20 +492,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (TicketOrigin)data.ReadInt32();
         }
-    }
-
-    public enum Priority
-    {
-        Priority0=0,
-        Priority1=1,
-        Priority2=2,
-        Priority3=3,
-        Priority4=4,
-        Priority5=5,
-        Priority6=6,
-        Priority7=7,
-        Priority8=8,
-        Priority9=9,
     }
 
     public static class PriorityMarshaller
@@ -724,12 +512,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    public enum PrintLayout
-    {
-        PrintLayoutOff=0,
-        PrintLayoutNUpAndSameUp=1,
-    }
-
     public static class PrintLayoutMarshaller
     {
         public static int SizeOf(PrintLayout value)
@@ -746,12 +528,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (PrintLayout)data.ReadInt32();
         }
-    }
-
-    public enum LayoutDirection
-    {
-        LayoutDirectionRightThenDown=0,
-        LayoutDirectionDownThenRight=1,
     }
 
     public static class LayoutDirectionMarshaller
@@ -772,58 +548,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    /// <summary>
-    /// The values run in pairs with a 90 variant for each page count. The enum value is an index,
-    /// not the page count: LayoutNUp4Pages is 3, not 4. Code that needs the count must map it
-    /// explicitly, not cast.
-    /// </summary>
-    public enum LayoutNUp
-    {
-        LayoutNUp1Pages1x1=0,
-        LayoutNUp2Pages=1,
-        LayoutNUp2Pages90=2,
-        LayoutNUp4Pages=3,
-        LayoutNUp4Pages90=4,
-        LayoutNUp6Pages=5,
-        LayoutNUp6Pages90=6,
-        LayoutNUp8Pages=7,
-        LayoutNUp8Pages90=8,
-        LayoutNUp10Pages=9,
-        LayoutNUp10Pages90=10,
-        LayoutNUp12Pages=11,
-        LayoutNUp12Pages90=12,
-        LayoutNUp14Pages=13,
-        LayoutNUp14Pages90=14,
-        LayoutNUp16Pages=15,
-        LayoutNUp16Pages90=16,
-        LayoutNUp20Pages=17,
-        LayoutNUp20Pages90=18,
-        LayoutNUp24Pages=19,
-        LayoutNUp24Pages90=20,
-        LayoutNUp25Pages=21,
-        LayoutNUp25Pages90=22,
-        LayoutNUp32Pages=23,
-        LayoutNUp32Pages90=24,
-        LayoutNUp36Pages=25,
-        LayoutNUp36Pages90=26,
-        LayoutNUp49Pages=27,
-        LayoutNUp49Pages90=28,
-        LayoutNUp50Pages=29,
-        LayoutNUp50Pages90=30,
-        LayoutNUp64Pages=31,
-        LayoutNUp64Pages90=32,
-        LayoutNUp72Pages=33,
-        LayoutNUp72Pages90=34,
-        LayoutNUp81Pages=35,
-        LayoutNUp81Pages90=36,
-        LayoutNUp100Pages=37,
-        LayoutNUp100Pages90=38,
-        LayoutNUp121Pages=39,
-        LayoutNUp121Pages90=40,
-        LayoutNUp144Pages=41,
-        LayoutNUp144Pages90=42,
-    }
-
     public static class LayoutNUpMarshaller
     {
         public static int SizeOf(LayoutNUp value)
@@ -840,18 +564,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (LayoutNUp)data.ReadInt32();
         }
-    }
-
-    /// <summary>
-    /// As with LayoutNUp, the value is an index: LayoutSameUp8Pages is 2.
-    /// </summary>
-    public enum LayoutSameUp
-    {
-        LayoutSameUp2Pages=0,
-        LayoutSameUp4Pages=1,
-        LayoutSameUp8Pages=2,
-        LayoutSameUp10Pages=3,
-        LayoutSameUp16Pages=4,
     }
 
     public static class LayoutSameUpMarshaller
@@ -872,16 +584,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    /// <summary>
-    /// Unlike the other enums, the members here have no type prefix, so code refers to them as
-    /// Booklet.Off and Booklet.On.
-    /// </summary>
-    public enum Booklet
-    {
-        Off=0,
-        On=1,
-    }
-
     public static class BookletMarshaller
     {
         public static int SizeOf(Booklet value)
@@ -898,12 +600,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (Booklet)data.ReadInt32();
         }
-    }
-
-    public enum LeafingEdge
-    {
-        LeafingEdgeLongEdge=0,
-        LeafingEdgeShortEdge=1,
     }
 
     public static class LeafingEdgeMarshaller
@@ -924,15 +620,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    /// <summary>
-    /// The members are an on/off pair where CreepCompensation100 has the value 1, not 100.
-    /// </summary>
-    public enum CreepCompensation
-    {
-        CreepCompensation0=0,
-        CreepCompensation100=1,
-    }
-
     public static class CreepCompensationMarshaller
     {
         public static int SizeOf(CreepCompensation value)
@@ -949,14 +636,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (CreepCompensation)data.ReadInt32();
         }
-    }
-
-    public enum Cover
-    {
-        CoverOff=0,
-        CoverFront=1,
-        CoverBack=2,
-        CoverFrontAndBack=3,
     }
 
     public static class CoverMarshaller
@@ -977,13 +656,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    public enum BindingEdge
-    {
-        BindingEdgeOff=0,
-        BindingEdgeLongEdge=1,
-        BindingEdgeShortEdge=2,
-    }
-
     public static class BindingEdgeMarshaller
     {
         public static int SizeOf(BindingEdge value)
@@ -1000,13 +672,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (BindingEdge)data.ReadInt32();
         }
-    }
-
-    public enum Side
-    {
-        SideFront=0,
-        SideBack=1,
-        SideBoth=2,
     }
 
     public static class SideMarshaller
@@ -1027,12 +692,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    public enum TabType
-    {
-        TabTypeOff=0,
-        TabTypeInner=1,
-    }
-
     public static class TabTypeMarshaller
     {
         public static int SizeOf(TabType value)
@@ -1049,18 +708,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (TabType)data.ReadInt32();
         }
-    }
-
-    /// <summary>
-    /// The value is a quarter-turn index, not degrees: Rotation270 is 3. To get degrees, multiply
-    /// by 90.
-    /// </summary>
-    public enum Rotation
-    {
-        Rotation0=0,
-        Rotation90=1,
-        Rotation180=2,
-        Rotation270=3,
     }
 
     public static class RotationMarshaller
@@ -1081,12 +728,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    public enum SubsetFlag
-    {
-        SubsetFlagOff=0,
-        SubsetFlagSide=1,
-    }
-
     public static class SubsetFlagMarshaller
     {
         public static int SizeOf(SubsetFlag value)
@@ -1103,23 +744,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (SubsetFlag)data.ReadInt32();
         }
-    }
-
-    /// <summary>
-    /// FatteningEnableOff is 0 and each level N has the value N, so the integer sent equals the
-    /// level, from 0 to 8.
-    /// </summary>
-    public enum FatteningEnable
-    {
-        FatteningEnableOff=0,
-        FatteningEnable1=1,
-        FatteningEnable2=2,
-        FatteningEnable3=3,
-        FatteningEnable4=4,
-        FatteningEnable5=5,
-        FatteningEnable6=6,
-        FatteningEnable7=7,
-        FatteningEnable8=8,
     }
 
     public static class FatteningEnableMarshaller
@@ -1140,22 +764,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    /// <summary>
-    /// Each member's value equals the number in its name, from 0 to 8.
-    /// </summary>
-    public enum MinLineWidth
-    {
-        MinLineWidth0=0,
-        MinLineWidth1=1,
-        MinLineWidth2=2,
-        MinLineWidth3=3,
-        MinLineWidth4=4,
-        MinLineWidth5=5,
-        MinLineWidth6=6,
-        MinLineWidth7=7,
-        MinLineWidth8=8,
-    }
-
     public static class MinLineWidthMarshaller
     {
         public static int SizeOf(MinLineWidth value)
@@ -1172,14 +780,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (MinLineWidth)data.ReadInt32();
         }
-    }
-
-    public enum ColorManagementType
-    {
-        ColorManagementTypeOff=0,
-        ColorManagementTypePrintQueueProfile=1,
-        ColorManagementTypeJobProfile=2,
-        ColorManagementTypeDocumentObject=3,
     }
 
     public static class ColorManagementTypeMarshaller
@@ -1200,13 +800,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    public enum ColorMode
-    {
-        ColorModeColor=0,
-        ColorModeGrayscale=1,
-        ColorModeMono=2,
-    }
-
     public static class ColorModeMarshaller
     {
         public static int SizeOf(ColorMode value)
@@ -1223,22 +816,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (ColorMode)data.ReadInt32();
         }
-    }
-
-    public enum FoldMethod
-    {
-        FoldMethodOff=0,
-        FoldMethodZFold=1,
-        FoldMethodZFoldHalf=2,
-        FoldMethodCFoldOut=3,
-        FoldMethodCFoldOutHalf=4,
-        FoldMethodCFoldInn=5,
-        FoldMethodCFoldInnHalf=6,
-        FoldMethodLFoldOut=7,
-        FoldMethodLFoldOutHalf=8,
-        FoldMethodLFoldInn=9,
-        FoldMethodLFoldInnHalf=10,
-        FoldMethodDoubleParallel=11,
     }
 
     public static class FoldMethodMarshaller
@@ -1259,13 +836,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    public enum FoldPrintSide
-    {
-        FoldPrintSideAll=0,
-        FoldPrintSideInner=1,
-        FoldPrintSideOuter=2,
-    }
-
     public static class FoldPrintSideMarshaller
     {
         public static int SizeOf(FoldPrintSide value)
@@ -1282,13 +852,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (FoldPrintSide)data.ReadInt32();
         }
-    }
-
-    public enum FoldScope
-    {
-        FoldScopeFront=0,
-        FoldScopeBack=1,
-        FoldScopeFrontAndBack=2,
     }
 
     public static class FoldScopeMarshaller
@@ -1309,13 +872,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    public enum Creasing
-    {
-        CreasingOff=0,
-        CreasingCrease=1,
-        CreasingScore=2,
-    }
-
     public static class CreasingMarshaller
     {
         public static int SizeOf(Creasing value)
@@ -1332,13 +888,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (Creasing)data.ReadInt32();
         }
-    }
-
-    public enum Punch
-    {
-        PunchOff=0,
-        PunchTwoHoles=1,
-        PunchFourHoles=2,
     }
 
     public static class PunchMarshaller
@@ -1359,15 +908,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    public enum PunchPosition
-    {
-        PunchPositionAuto=0,
-        PunchPositionLeftEdge=1,
-        PunchPositionRightEdge=2,
-        PunchPositionTopEdge=3,
-        PunchPositionBottomEdge=4,
-    }
-
     public static class PunchPositionMarshaller
     {
         public static int SizeOf(PunchPosition value)
@@ -1384,13 +924,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (PunchPosition)data.ReadInt32();
         }
-    }
-
-    public enum Deposit
-    {
-        DepositOff=0,
-        DepositForward=1,
-        DepositBackward=2,
     }
 
     public static class DepositMarshaller
@@ -1411,14 +944,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    public enum DepositOrder
-    {
-        DepositOrderNatural=0,
-        DepositOrderInverted=1,
-        DepositOrderLast=2,
-        DepositOrderMultiple=3,
-    }
-
     public static class DepositOrderMarshaller
     {
         public static int SizeOf(DepositOrder value)
@@ -1437,13 +962,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    public enum HeaderOrientation
-    {
-        HeaderOrientationPortrait=0,
-        HeaderOrientationLandscape=1,
-        HeaderOrientationAllSides=2,
-    }
-
     public static class HeaderOrientationMarshaller
     {
         public static int SizeOf(HeaderOrientation value)
@@ -1460,12 +978,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (HeaderOrientation)data.ReadInt32();
         }
-    }
-
-    public enum Rotate180
-    {
-        Rotate180Off=0,
-        Rotate180On=1,
     }
 
     public static class Rotate180Marshaller
@@ -1490,14 +1002,6 @@ namespace Ixvera.IFace.Ticketsettingsi
     /// Destination is sent through DestinationMarshaller as part of TicketSettings, so these values
     /// are shared with every receiver of the ticket.
     /// </summary>
-    public enum Destination
-    {
-        DestinationDocBox=0,
-        DestinationMailBox=1,
-        DestinationRelease=2,
-        DestinationSelect=3,
-    }
-
     public static class DestinationMarshaller
     {
         public static int SizeOf(Destination value)
@@ -1514,13 +1018,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (Destination)data.ReadInt32();
         }
-    }
-
-    public enum Xalignment
-    {
-        XalignmentLeft=0,
-        XalignmentCenter=1,
-        XalignmentRight=2,
     }
 
     public static class XalignmentMarshaller
@@ -1541,13 +1038,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    public enum Yalignment
-    {
-        YalignmentTop=0,
-        YalignmentCenter=1,
-        YalignmentBottom=2,
-    }
-
     public static class YalignmentMarshaller
     {
         public static int SizeOf(Yalignment value)
@@ -1564,20 +1054,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (Yalignment)data.ReadInt32();
         }
-    }
-
-    /// <summary>
-    /// The value is an index, not the ratio: Plexity16to1 is 5. Map it explicitly rather than
-    /// reading a ratio from the number.
-    /// </summary>
-    public enum Plexity
-    {
-        Plexity1to1=0,
-        Plexity2to1=1,
-        Plexity4to1=2,
-        Plexity8to1=3,
-        Plexity9to1=4,
-        Plexity16to1=5,
     }
 
     public static class PlexityMarshaller
@@ -1598,12 +1074,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    public enum FitToPage
-    {
-        FitToPageOff=0,
-        FitToPageOn=1,
-    }
-
     public static class FitToPageMarshaller
     {
         public static int SizeOf(FitToPage value)
@@ -1620,12 +1090,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (FitToPage)data.ReadInt32();
         }
-    }
-
-    public enum IncludeInBundle
-    {
-        IncludeInBundleNo=0,
-        IncludeInBundleYes=1,
     }
 
     public static class IncludeInBundleMarshaller
@@ -1646,13 +1110,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    public enum InsertType
-    {
-        InsertTypeOff=0,
-        InsertTypeManual=1,
-        InsertTypeAutomatic=2,
-    }
-
     public static class InsertTypeMarshaller
     {
         public static int SizeOf(InsertType value)
@@ -1671,19 +1128,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         }
     }
 
-    /// <summary>
-    /// TrimTypeOff (0) and TrimTypeAlwaysOff (2) are separate values on the wire; a receiver sees
-    /// them as distinct numbers.
-    /// </summary>
-    public enum TrimType
-    {
-        TrimTypeOff=0,
-        TrimTypeAlwaysOn=1,
-        TrimTypeAlwaysOff=2,
-        TrimTypeDynamicWithJam=3,
-        TrimTypeDynamicWithInk=4,
-    }
-
     public static class TrimTypeMarshaller
     {
         public static int SizeOf(TrimType value)
@@ -1700,12 +1144,6 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             return (TrimType)data.ReadInt32();
         }
-    }
-
-    public enum TrimWorkflow
-    {
-        TrimWorkflowImpose=0,
-        TrimWorkflowImposeAndFold=1,
     }
 
     public static class TrimWorkflowMarshaller

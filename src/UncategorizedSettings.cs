@@ -11,7 +11,7 @@ namespace Ixvera.IFace.Ticketsettingsi
     /// from any one of them, copies lose it, equal instances hash differently, or logs leave it
     /// out.
     /// </summary>
-    public class UncategorizedSettings
+    public partial class UncategorizedSettings
     { // PRQS::TicketTailor - Uncategorized tickets
         // black_enhancement
         public bool HasBlackEnhancement

@@ -4,6 +4,13 @@ using Ixvera.IFace.Renderobjects;
 namespace Ixvera.IFace.Ticketsettingsi
 {
     /// <summary>
+    /// The brokers of this interface, which include those of the print quality and render object
+    /// interfaces, so the marshallers here can hand them on to those interfaces' marshallers.
+    /// </summary>
+    public interface IInterfaceBrokers : Printqualitysettings.IInterfaceBrokers, Renderobjects.IInterfaceBrokers {
+    }
+
+    /// <summary>
     /// Gathers the broker interfaces of this interface and of the print quality and render object
     /// interfaces in one object, so a single instance can be passed wherever any of them is
     /// required.
