@@ -1,6 +1,5 @@
 using System.IO;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 using Ixvera.Proglibs.Ipc2;
 
@@ -305,15 +304,6 @@ namespace Ixvera.IFace.Ticketsettingsi
 
             return value;
         }
-    }
-
-    /// <summary>
-    /// Sequential layout with Pack=4 and ANSI strings only matters if this type is passed to native
-    /// code. This part adds only the attribute; the fields are in UncategorizedSettings.cs.
-    /// </summary>
-    [StructLayout(LayoutKind.Sequential, Pack=4, CharSet=CharSet.Ansi)]
-    public partial class UncategorizedSettings
-    {
     }
 
     /// <summary>
