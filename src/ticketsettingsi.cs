@@ -391,82 +391,82 @@ namespace Ixvera.IFace.Ticketsettingsi
         public static void Encode( System.IO.BinaryWriter toSend, MediaSettings item, ConnectionHandler ch, IInterfaceBrokers brokers ) {
             var MediaType = item.MediaType;
             // BinaryWriter writes a bool as one byte, which is the 1 counted per field in SizeOf.
-            toSend.Write((bool)(MediaType != null));
+            toSend.Write(MediaType != null);
             if (MediaType != null) {
                 Ixvera.IFace.Ticketsettingsi.MediaTypeMarshaller.Encode( toSend, MediaType.Value, ch ); 
             }
             var MediaName = item.MediaName;
-            toSend.Write((bool)(MediaName != null));
+            toSend.Write(MediaName != null);
             if (MediaName != null) {
                 Ixvera.Proglibs.Ipc2.StringMarshaller.Encode( toSend, MediaName, ch ); 
             }
             var MediaColor = item.MediaColor;
-            toSend.Write((bool)(MediaColor != null));
+            toSend.Write(MediaColor != null);
             if (MediaColor != null) {
                 Ixvera.Proglibs.Ipc2.StringMarshaller.Encode( toSend, MediaColor, ch ); 
             }
             var MediaWeight = item.MediaWeight;
-            toSend.Write((bool)(MediaWeight != null));
+            toSend.Write(MediaWeight != null);
             if (MediaWeight != null) {
                 Ixvera.Proglibs.Ipc2.IntMarshaller.Encode( toSend, MediaWeight.Value, ch ); 
             }
             var MediaPunchCount = item.MediaPunchCount;
-            toSend.Write((bool)(MediaPunchCount != null));
+            toSend.Write(MediaPunchCount != null);
             if (MediaPunchCount != null) {
                 Ixvera.Proglibs.Ipc2.IntMarshaller.Encode( toSend, MediaPunchCount.Value, ch ); 
             }
             var MediaCycleLength = item.MediaCycleLength;
-            toSend.Write((bool)(MediaCycleLength != null));
+            toSend.Write(MediaCycleLength != null);
             if (MediaCycleLength != null) {
                 Ixvera.Proglibs.Ipc2.IntMarshaller.Encode( toSend, MediaCycleLength.Value, ch ); 
             }
             var MediaDescription = item.MediaDescription;
-            toSend.Write((bool)(MediaDescription != null));
+            toSend.Write(MediaDescription != null);
             if (MediaDescription != null) {
                 Ixvera.Proglibs.Ipc2.StringMarshaller.Encode( toSend, MediaDescription, ch ); 
             }
             var Oriented = item.Oriented;
-            toSend.Write((bool)(Oriented != null));
+            toSend.Write(Oriented != null);
             if (Oriented != null) {
                 Ixvera.Proglibs.Ipc2.BoolMarshaller.Encode( toSend, Oriented.Value, ch ); 
             }
             var TabType = item.TabType;
-            toSend.Write((bool)(TabType != null));
+            toSend.Write(TabType != null);
             if (TabType != null) {
                 Ixvera.IFace.Ticketsettingsi.TabTypeMarshaller.Encode( toSend, TabType.Value, ch ); 
             }
             var Insert = item.Insert;
-            toSend.Write((bool)(Insert != null));
+            toSend.Write(Insert != null);
             if (Insert != null) {
                 Ixvera.Proglibs.Ipc2.BoolMarshaller.Encode( toSend, Insert.Value, ch ); 
             }
             var MediaSizeHeight = item.MediaSizeHeight;
-            toSend.Write((bool)(MediaSizeHeight != null));
+            toSend.Write(MediaSizeHeight != null);
             if (MediaSizeHeight != null) {
                 Ixvera.Proglibs.Ipc2.IntMarshaller.Encode( toSend, MediaSizeHeight.Value, ch ); 
             }
             var MediaSizeWidth = item.MediaSizeWidth;
-            toSend.Write((bool)(MediaSizeWidth != null));
+            toSend.Write(MediaSizeWidth != null);
             if (MediaSizeWidth != null) {
                 Ixvera.Proglibs.Ipc2.IntMarshaller.Encode( toSend, MediaSizeWidth.Value, ch ); 
             }
             var MediaOrientation = item.MediaOrientation;
-            toSend.Write((bool)(MediaOrientation != null));
+            toSend.Write(MediaOrientation != null);
             if (MediaOrientation != null) {
                 Ixvera.IFace.Ticketsettingsi.OrientationMarshaller.Encode( toSend, MediaOrientation.Value, ch ); 
             }
             var MediaFormat = item.MediaFormat;
-            toSend.Write((bool)(MediaFormat != null));
+            toSend.Write(MediaFormat != null);
             if (MediaFormat != null) {
                 Ixvera.IFace.Ticketsettingsi.FormatMarshaller.Encode( toSend, MediaFormat.Value, ch ); 
             }
             var MediaPosition = item.MediaPosition;
-            toSend.Write((bool)(MediaPosition != null));
+            toSend.Write(MediaPosition != null);
             if (MediaPosition != null) {
                 Ixvera.Proglibs.Ipc2.IntMarshaller.Encode( toSend, MediaPosition.Value, ch ); 
             }
             var PreferredFeedEdge = item.PreferredFeedEdge;
-            toSend.Write((bool)(PreferredFeedEdge != null));
+            toSend.Write(PreferredFeedEdge != null);
             if (PreferredFeedEdge != null) {
                 Ixvera.IFace.Ticketsettingsi.FeedEdgeMarshaller.Encode( toSend, PreferredFeedEdge.Value, ch ); 
             }

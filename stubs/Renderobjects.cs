@@ -81,7 +81,7 @@ namespace Ixvera.IFace.Renderobjects
 
         public static void Encode( BinaryWriter toSend, PageNumberSettings item, ConnectionHandler ch, IInterfaceBrokers brokers ) {
             var Label = item.Label;
-            toSend.Write((bool)(Label != null));
+            toSend.Write(Label != null);
             if (Label != null) {
                 StringMarshaller.Encode( toSend, Label, ch );
             }
