@@ -44,7 +44,7 @@ namespace Ixvera.IFace.Ticketsettingsi
         /// </summary>
         public static void Encode(BinaryWriter toSend, TicketSettings item, ConnectionHandler ch, IInterfaceBrokers brokers)
         {
-            string Hostname = (string)item.Hostname;
+            string Hostname = item.Hostname;
             // The presence flag is written even for null, so the reader can tell null apart from a
             // value and skip the body.
             toSend.Write(Hostname != null);
@@ -53,21 +53,21 @@ namespace Ixvera.IFace.Ticketsettingsi
                 StringMarshaller.Encode(toSend, Hostname, ch);
             }
 
-            string Username = (string)item.Username;
+            string Username = item.Username;
             toSend.Write(Username != null);
             if (Username != null)
             {
                 StringMarshaller.Encode(toSend, Username, ch);
             }
 
-            string Filename = (string)item.Filename;
+            string Filename = item.Filename;
             toSend.Write(Filename != null);
             if (Filename != null)
             {
                 StringMarshaller.Encode(toSend, Filename, ch);
             }
 
-            string JobName = (string)item.JobName;
+            string JobName = item.JobName;
             toSend.Write(JobName != null);
             if (JobName != null)
             {
@@ -76,63 +76,63 @@ namespace Ixvera.IFace.Ticketsettingsi
 
             // A null RunLength writes only false; zero is a real value and is sent as true
             // followed by the number.
-            int? RunLength = (int?)item.RunLength;
+            int? RunLength = item.RunLength;
             toSend.Write(RunLength.HasValue);
             if (RunLength.HasValue)
             {
                 IntMarshaller.Encode(toSend, RunLength.Value, ch);
             }
 
-            string QueueName = (string)item.QueueName;
+            string QueueName = item.QueueName;
             toSend.Write(QueueName != null);
             if (QueueName != null)
             {
                 StringMarshaller.Encode(toSend, QueueName, ch);
             }
 
-            string SubmitterDocId = (string)item.SubmitterDocId;
+            string SubmitterDocId = item.SubmitterDocId;
             toSend.Write(SubmitterDocId != null);
             if (SubmitterDocId != null)
             {
                 StringMarshaller.Encode(toSend, SubmitterDocId, ch);
             }
 
-            string DocboxName = (string)item.DocboxName;
+            string DocboxName = item.DocboxName;
             toSend.Write(DocboxName != null);
             if (DocboxName != null)
             {
                 StringMarshaller.Encode(toSend, DocboxName, ch);
             }
 
-            Destination? Destination = (Destination?)item.Destination;
+            Destination? Destination = item.Destination;
             toSend.Write(Destination.HasValue);
             if (Destination.HasValue)
             {
                 DestinationMarshaller.Encode(toSend, Destination.Value, ch);
             }
 
-            TicketOrigin? TicketOrigin = (TicketOrigin?)item.TicketOrigin;
+            TicketOrigin? TicketOrigin = item.TicketOrigin;
             toSend.Write(TicketOrigin.HasValue);
             if (TicketOrigin.HasValue)
             {
                 TicketOriginMarshaller.Encode(toSend, TicketOrigin.Value, ch);
             }
 
-            string AccountId = (string)item.AccountId;
+            string AccountId = item.AccountId;
             toSend.Write(AccountId != null);
             if (AccountId != null)
             {
                 StringMarshaller.Encode(toSend, AccountId, ch);
             }
 
-            string AgentName = (string)item.AgentName;
+            string AgentName = item.AgentName;
             toSend.Write(AgentName != null);
             if (AgentName != null)
             {
                 StringMarshaller.Encode(toSend, AgentName, ch);
             }
 
-            string AgentVersion = (string)item.AgentVersion;
+            string AgentVersion = item.AgentVersion;
             toSend.Write(AgentVersion != null);
             if (AgentVersion != null)
             {
@@ -141,21 +141,21 @@ namespace Ixvera.IFace.Ticketsettingsi
 
             // The nested settings and lists take the brokers as well as the connection handler,
             // because their own marshallers accept them; the plain strings and enums only take ch.
-            MediaSettings Media = (MediaSettings)item.Media;
+            MediaSettings Media = item.Media;
             toSend.Write(Media != null);
             if (Media != null)
             {
                 MediaSettingsMarshaller.Encode(toSend, Media, ch, brokers);
             }
 
-            FinishingSettings Finishing = (FinishingSettings)item.Finishing;
+            FinishingSettings Finishing = item.Finishing;
             toSend.Write(Finishing != null);
             if (Finishing != null)
             {
                 FinishingSettingsMarshaller.Encode(toSend, Finishing, ch, brokers);
             }
 
-            UncategorizedSettings Misc = (UncategorizedSettings)item.Misc;
+            UncategorizedSettings Misc = item.Misc;
             toSend.Write(Misc != null);
             if (Misc != null)
             {
@@ -165,14 +165,14 @@ namespace Ixvera.IFace.Ticketsettingsi
             // A null list writes false and nothing else. An empty list is non-null, so it writes
             // true and then whatever PageRangesListMarshaller writes for zero items, and it
             // decodes as an empty list rather than null.
-            System.Collections.Generic.List<PageRangeSettings> PageProgram = (System.Collections.Generic.List<PageRangeSettings>)item.PageProgram;
+            System.Collections.Generic.List<PageRangeSettings> PageProgram = item.PageProgram;
             toSend.Write(PageProgram != null);
             if (PageProgram != null)
             {
                 PageRangesListMarshaller.Encode(toSend, PageProgram, ch, brokers);
             }
 
-            System.Collections.Generic.List<TrayConfiguration> TrayToMediaMapping = (System.Collections.Generic.List<TrayConfiguration>)item.TrayToMediaMapping;
+            System.Collections.Generic.List<TrayConfiguration> TrayToMediaMapping = item.TrayToMediaMapping;
             toSend.Write(TrayToMediaMapping != null);
             if (TrayToMediaMapping != null)
             {
@@ -194,112 +194,92 @@ namespace Ixvera.IFace.Ticketsettingsi
             // every later field in the stream.
             if(data.ReadBoolean())
             {
-                string wrappedResult = StringMarshaller.Decode(data, ch);
-                value.Hostname = wrappedResult;
+                value.Hostname = StringMarshaller.Decode(data, ch);
             }
 
             if(data.ReadBoolean())
             {
-                string wrappedResult = StringMarshaller.Decode(data, ch);
-                value.Username = wrappedResult;
+                value.Username = StringMarshaller.Decode(data, ch);
             }
 
             if(data.ReadBoolean())
             {
-                string wrappedResult = StringMarshaller.Decode(data, ch);
-                value.Filename = wrappedResult;
+                value.Filename = StringMarshaller.Decode(data, ch);
             }
 
             if(data.ReadBoolean())
             {
-                string wrappedResult = StringMarshaller.Decode(data, ch);
-                value.JobName = wrappedResult;
+                value.JobName = StringMarshaller.Decode(data, ch);
             }
 
             if(data.ReadBoolean())
             {
-                int? wrappedResult = IntMarshaller.Decode(data, ch);
-                value.RunLength = wrappedResult;
+                value.RunLength = IntMarshaller.Decode(data, ch);
             }
 
             if(data.ReadBoolean())
             {
-                string wrappedResult = StringMarshaller.Decode(data, ch);
-                value.QueueName = wrappedResult;
+                value.QueueName = StringMarshaller.Decode(data, ch);
             }
 
             if(data.ReadBoolean())
             {
-                string wrappedResult = StringMarshaller.Decode(data, ch);
-                value.SubmitterDocId = wrappedResult;
+                value.SubmitterDocId = StringMarshaller.Decode(data, ch);
             }
 
             if(data.ReadBoolean())
             {
-                string wrappedResult = StringMarshaller.Decode(data, ch);
-                value.DocboxName = wrappedResult;
-            }
-
-            // The cast to Destination unwraps the nullable; it can only throw if the marshaller
-            // returns null, which it cannot, because it returns a plain enum.
-            if(data.ReadBoolean())
-            {
-                Destination? wrappedResult = DestinationMarshaller.Decode(data, ch);
-                value.Destination = (Destination)wrappedResult;
+                value.DocboxName = StringMarshaller.Decode(data, ch);
             }
 
             if(data.ReadBoolean())
             {
-                TicketOrigin? wrappedResult = TicketOriginMarshaller.Decode(data, ch);
-                value.TicketOrigin = (TicketOrigin)wrappedResult;
+                value.Destination = DestinationMarshaller.Decode(data, ch);
             }
 
             if(data.ReadBoolean())
             {
-                string wrappedResult = StringMarshaller.Decode(data, ch);
-                value.AccountId = wrappedResult;
+                value.TicketOrigin = TicketOriginMarshaller.Decode(data, ch);
             }
 
             if(data.ReadBoolean())
             {
-                string wrappedResult = StringMarshaller.Decode(data, ch);
-                value.AgentName = wrappedResult;
+                value.AccountId = StringMarshaller.Decode(data, ch);
             }
 
             if(data.ReadBoolean())
             {
-                string wrappedResult = StringMarshaller.Decode(data, ch);
-                value.AgentVersion = wrappedResult;
+                value.AgentName = StringMarshaller.Decode(data, ch);
             }
 
             if(data.ReadBoolean())
             {
-                MediaSettings wrappedResult = MediaSettingsMarshaller.Decode(data, ch, brokers);
-                value.Media = wrappedResult;
+                value.AgentVersion = StringMarshaller.Decode(data, ch);
             }
 
             if(data.ReadBoolean())
             {
-                FinishingSettings wrappedResult = FinishingSettingsMarshaller.Decode(data, ch, brokers);
-                value.Finishing = wrappedResult;
+                value.Media = MediaSettingsMarshaller.Decode(data, ch, brokers);
             }
 
             if(data.ReadBoolean())
             {
-                UncategorizedSettings wrappedResult = UncategorizedSettingsMarshaller.Decode(data, ch, brokers);
-                value.Misc = wrappedResult;
+                value.Finishing = FinishingSettingsMarshaller.Decode(data, ch, brokers);
             }
 
             if(data.ReadBoolean())
             {
-                System.Collections.Generic.List<PageRangeSettings> wrappedResult = PageRangesListMarshaller.Decode(data, ch, brokers);
-                value.PageProgram = wrappedResult;
+                value.Misc = UncategorizedSettingsMarshaller.Decode(data, ch, brokers);
             }
 
             if(data.ReadBoolean())
             {
-                System.Collections.Generic.List<TrayConfiguration> wrappedResult = TraysConfigurationListMarshaller.Decode(data, ch, brokers);
-                value.TrayToMediaMapping = wrappedResult;
+                value.PageProgram = PageRangesListMarshaller.Decode(data, ch, brokers);
+            }
+
+            if(data.ReadBoolean())
+            {
+                value.TrayToMediaMapping = TraysConfigurationListMarshaller.Decode(data, ch, brokers);
             }
 
             return value;
