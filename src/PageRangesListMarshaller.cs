@@ -30,8 +30,7 @@ namespace Ixvera.IFace.Ticketsettingsi
             // The count and the items are both taken from this snapshot, so the written count
             // always matches the items that follow.
             System.Collections.Generic.List<PageRangeSettings> pageRangesListCopy = new System.Collections.Generic.List<PageRangeSettings>(pageRangesList);
-            int pageRangesListCount = pageRangesListCopy.Count;
-            toSend.Write(pageRangesListCount);
+            toSend.Write(pageRangesListCopy.Count);
             foreach (PageRangeSettings pageRangesListX in pageRangesListCopy)
             {
                 PageRangeSettingsMarshaller.Encode(toSend, pageRangesListX, ch, brokers);

@@ -345,16 +345,14 @@ namespace Ixvera.IFace.Ticketsettingsi
                 PageProgram = new List<PageRangeSettings>(orig.PageProgram.Count);
                 foreach (PageRangeSettings origElement in orig.PageProgram)
                 {
-                    PageRangeSettings elementCopy = new PageRangeSettings(origElement);
-                    PageProgram.Add(elementCopy);
+                    PageProgram.Add(new PageRangeSettings(origElement));
                 }
             }
             if (orig.TrayToMediaMapping != null) {
                 TrayToMediaMapping = new List<TrayConfiguration>(orig.TrayToMediaMapping.Count);
                 foreach (TrayConfiguration origElement in orig.TrayToMediaMapping)
                 {
-                    TrayConfiguration elementCopy = new TrayConfiguration(origElement);
-                    TrayToMediaMapping.Add(elementCopy);
+                    TrayToMediaMapping.Add(new TrayConfiguration(origElement));
                 }
             }
         }

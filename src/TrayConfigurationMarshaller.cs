@@ -44,12 +44,10 @@ namespace Ixvera.IFace.Ticketsettingsi
         {
             // Object initializers run in written order, so TrayId is decoded before Media, as the
             // stream requires. The default new MediaSettings() is replaced by the decoded one.
-            TrayConfiguration answer = new TrayConfiguration() { 
+            return new TrayConfiguration() { 
                 TrayId = IntMarshaller.Decode(data, ch), 
                 Media = MediaSettingsMarshaller.Decode(data, ch, brokers), 
             };
-
-            return answer;
         }
     }
 }

@@ -30,8 +30,7 @@ namespace Ixvera.IFace.Ticketsettingsi
             // The count and the items are both taken from this snapshot, so the prefix always
             // matches the number of items encoded.
             System.Collections.Generic.List<TrayConfiguration> traysConfigurationListCopy = new System.Collections.Generic.List<TrayConfiguration>(traysConfigurationList);
-            int traysConfigurationListCount = traysConfigurationListCopy.Count;
-            toSend.Write(traysConfigurationListCount);
+            toSend.Write(traysConfigurationListCopy.Count);
             foreach (TrayConfiguration traysConfigurationListX in traysConfigurationListCopy)
             {
                 TrayConfigurationMarshaller.Encode(toSend, traysConfigurationListX, ch, brokers);
