@@ -50,7 +50,7 @@ public class TicketSettingsTests
 
     // Encodes value, checks that SizeOf matches the bytes written and that Decode reads exactly
     // those bytes, and returns the decoded value with the bytes.
-    static (T, byte[]) RoundTrip<T>(T value, Func<T, int> sizeOf, Action<BinaryWriter, T, ConnectionHandler, IInterfaceBrokers> encode, Func<BinaryReader, ConnectionHandler, IInterfaceBrokers, T> decode)
+    static (T Decoded, byte[] Bytes) RoundTrip<T>(T value, Func<T, int> sizeOf, Action<BinaryWriter, T, ConnectionHandler, IInterfaceBrokers> encode, Func<BinaryReader, ConnectionHandler, IInterfaceBrokers, T> decode)
     {
         var stream = new MemoryStream();
         encode(new BinaryWriter(stream), value, Ch, Brokers);
@@ -163,7 +163,7 @@ public class TicketSettingsTests
         PageRangeSettings filled = Filled(new PageRangeSettings());
         Assert.True(RoundTrip(filled, PageRangeSettingsMarshaller.SizeOf, PageRangeSettingsMarshaller.Encode, PageRangeSettingsMarshaller.Decode).Item1 == filled);
 
-        Assert.Equal(new byte[4], RoundTrip(new List<PageRangeSettings>(), PageRangesListMarshaller.SizeOf, PageRangesListMarshaller.Encode, PageRangesListMarshaller.Decode).Item2);
+        Assert.Equal(new byte[4], RoundTrip(new List<PageRangeSettings>(), PageRangesListMarshaller.SizeOf, PageRangesListMarshaller.Encode, PageRangesListMarshaller.Decode).Bytes);
         List<PageRangeSettings> ranges = Ticket().PageProgram;
         Assert.Equal(ranges, RoundTrip(ranges, PageRangesListMarshaller.SizeOf, PageRangesListMarshaller.Encode, PageRangesListMarshaller.Decode).Item1);
     }
@@ -202,7 +202,7 @@ public class TicketSettingsTests
     [Fact]
     public void DecodeOfTruncatedStreamThrowsEndOfStream()
     {
-        byte[] bytes = RoundTrip(Ticket(), TicketSettingsMarshaller.SizeOf, TicketSettingsMarshaller.Encode, TicketSettingsMarshaller.Decode).Item2;
+        byte[] bytes = RoundTrip(Ticket(), TicketSettingsMarshaller.SizeOf, TicketSettingsMarshaller.Encode, TicketSettingsMarshaller.Decode).Bytes;
         for (int length = 0; length < bytes.Length; length++)
         {
             var reader = new BinaryReader(new MemoryStream(bytes, 0, length));
